@@ -1,0 +1,11 @@
+namespace DevExpress.ExpressApp.Win.Localization {
+    /// <summary>
+    /// Keys for the localized texts of the large string editor's find form.
+    /// </summary>
+    public enum LargeStringEditFindFormId { 
+        FindLabelText, 
+        FindMenuItemText, 
+        FindNextButtonText, 
+        FormText
+    }
+}
