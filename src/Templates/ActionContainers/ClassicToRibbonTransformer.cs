@@ -1,0 +1,7 @@
+namespace DevExpress.ExpressApp.Win.Templates.ActionContainers {
+    /// <summary>
+    /// Turns a classic toolbar layout into a ribbon; see IClassicToRibbonTransformerHolder.
+    /// </summary>
+    public class ClassicToRibbonTransformer {
+    }
+}
